@@ -194,8 +194,7 @@ public class AxWDrawCtrl : System.Windows.Forms.AxHost {
         if ((this.ocx == null)) {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string rVal = this.ocx.LoadFile(bstrFilePath);
-        return rVal;
+        return this.ocx.LoadFile(bstrFilePath);
     }
     
     /// <summary>
@@ -259,8 +258,7 @@ public class AxWDrawCtrl : System.Windows.Forms.AxHost {
         if ((this.ocx == null)) {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetZoomInFlag", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int rVal = this.ocx.GetZoomInFlag();
-        return rVal;
+        return this.ocx.GetZoomInFlag();
     }
     
     public virtual void Export() {
@@ -320,8 +318,7 @@ public class AxWDrawCtrl : System.Windows.Forms.AxHost {
         if ((this.ocx == null)) {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDrawGraphicBitmapHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int rVal = this.ocx.GetDrawGraphicBitmapHandle();
-        return rVal;
+        return this.ocx.GetDrawGraphicBitmapHandle();
     }
     
     public virtual void RestoreZoom() {
@@ -339,8 +336,7 @@ public class AxWDrawCtrl : System.Windows.Forms.AxHost {
         if ((this.ocx == null)) {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDrawGraphicBitmapHandles", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string rVal = this.ocx.GetDrawGraphicBitmapHandles(nPrintAreaWidth, nPrintAreaHeight);
-        return rVal;
+        return this.ocx.GetDrawGraphicBitmapHandles(nPrintAreaWidth, nPrintAreaHeight);
     }
     
     public virtual void SetEDRFileName(string bstrEDRFileName) {
@@ -376,8 +372,7 @@ public class AxWDrawCtrl : System.Windows.Forms.AxHost {
         if ((this.ocx == null)) {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentZoomFactor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        float rVal = ((float)(this.ocx.GetCurrentZoomFactor()));
-        return rVal;
+        return ((float)(this.ocx.GetCurrentZoomFactor()));
     }
     
     /// <summary>
