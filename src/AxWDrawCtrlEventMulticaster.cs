@@ -22,31 +22,26 @@ namespace AxWDrawCtrl100Lib
         }
         
         public virtual void OpenGraphicDrawings(string bstrDrawingsSectionNames) {
-            _DWDrawCtrlEvents_OpenGraphicDrawingsEvent e = new _DWDrawCtrlEvents_OpenGraphicDrawingsEvent(bstrDrawingsSectionNames);
             // The parent is passed as sender, so handlers see the hosting control rather than this
             // forwarder.
-            this.parent.RaiseOnOpenGraphicDrawings(this.parent, e);
+            this.parent.RaiseOnOpenGraphicDrawings(this.parent, new _DWDrawCtrlEvents_OpenGraphicDrawingsEvent(bstrDrawingsSectionNames));
         }
         
         public virtual void ActivateDrawingWindow(string bstrDrawName) {
-            _DWDrawCtrlEvents_ActivateDrawingWindowEvent e = new _DWDrawCtrlEvents_ActivateDrawingWindowEvent(bstrDrawName);
-            this.parent.RaiseOnActivateDrawingWindow(this.parent, e);
+            this.parent.RaiseOnActivateDrawingWindow(this.parent, new _DWDrawCtrlEvents_ActivateDrawingWindowEvent(bstrDrawName));
         }
         
         public virtual void ZoomInFlagChanged(int iFlag) {
-            _DWDrawCtrlEvents_ZoomInFlagChangedEvent e = new _DWDrawCtrlEvents_ZoomInFlagChangedEvent(iFlag);
-            this.parent.RaiseOnZoomInFlagChanged(this.parent, e);
+            this.parent.RaiseOnZoomInFlagChanged(this.parent, new _DWDrawCtrlEvents_ZoomInFlagChangedEvent(iFlag));
         }
         
         public virtual void PrintWDraw() {
             // This event carries no details, so plain EventArgs is enough.
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnPrintWDraw(this.parent, e);
+            this.parent.RaiseOnPrintWDraw(this.parent, new System.EventArgs());
         }
         
         public virtual void ZoomChanged(double dCurrentZoomFactor) {
-            _DWDrawCtrlEvents_ZoomChangedEvent e = new _DWDrawCtrlEvents_ZoomChangedEvent(dCurrentZoomFactor);
-            this.parent.RaiseOnZoomChanged(this.parent, e);
+            this.parent.RaiseOnZoomChanged(this.parent, new _DWDrawCtrlEvents_ZoomChangedEvent(dCurrentZoomFactor));
         }
     }
 }
